@@ -5,6 +5,18 @@ namespace App.Resources
 {
     public partial class LocaleTables
     {
+        /// <summary>The supported language keys.</summary>
+        public static readonly HashSet<string> azz;
+
+        /// <summary>One entry per language, its key first, in the order of the supported languages.</summary>
+        public static readonly List<(string, string, string, string)> baa;
+
+        /// <summary>The cached Bitmap of each language; empty at the start.</summary>
+        public static readonly Dictionary<string, Bitmap> bab;
+
+        /// <summary>The text rows: row key, then language key, to the text.</summary>
+        public static readonly Dictionary<string, Dictionary<string, string>> bac;
+
         /// <summary>
         /// Runs once, before the first use of any static member. If any step throws, for example a
         /// duplicate row key or a short text list, the runtime wraps the error in
